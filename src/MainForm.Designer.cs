@@ -397,6 +397,7 @@ namespace Gecho
 			// 
 			this.undoToolStripMenuItem.Name = "undoToolStripMenuItem";
 			resources.ApplyResources(this.undoToolStripMenuItem, "undoToolStripMenuItem");
+			this.undoToolStripMenuItem.Click += new System.EventHandler(this.undo);
 			// 
 			// cutToolStripMenuItem
 			// 

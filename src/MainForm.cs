@@ -26,7 +26,7 @@ namespace Gecho
             InitializeComponent();
 
             TextEd.UpdateSyntaxHightlight();
-         	for (int i=0; i<20; i++)
+         	for (int i=0; i<21; i++)
          	{
          		// Every tab starts with a page that links style.css. Preview writes temp.htm into
          		// the same folder as style.css, so this relative link finds the stylesheet.
@@ -146,6 +146,11 @@ namespace Gecho
         void clear(object sender, EventArgs e)
         {
         	TextEd.SelectedText = "";
+        }
+        
+        void undo(object sender, EventArgs e)
+        {
+        	TextEd.Undo();
         }
         
         void ToHTML(object sender, EventArgs e)
@@ -291,18 +296,18 @@ namespace Gecho
         {
         	if (this.FileTab.TabCount > 1)
         	{
-        		int i = this.FileTab.SelectedIndex-1;
+        		int i = Math.Max(this.FileTab.SelectedIndex-1, 0);
 				// Rows above the closed tab move down one place so that row indexes keep matching
 				// tab indexes after the page is removed. This must run before the page is removed,
 				// while SelectedIndex still names the closed tab.
-				for(int j=this.FileTab.SelectedIndex+1; j<20; j++)
+				for(int j=this.FileTab.SelectedIndex+1; j<21; j++)
 				{
 					tabs[j-1, 0] = tabs[j, 0];
 				}
-				tabs[FileTab.SelectedIndex, 0] = "<html>\n <head>\n  <title></title>\n  <link rel=\"stylesheet\" type=\"text/css\" href=\"style.css\"> <!--Do Not Remove This Line-->\n\n </head>\n <body>\n\n\n </body>\n</html>";
+				tabs[20, 0] = "<html>\n <head>\n  <title></title>\n  <link rel=\"stylesheet\" type=\"text/css\" href=\"style.css\"> <!--Do Not Remove This Line-->\n\n </head>\n <body>\n\n\n </body>\n</html>";
 				this.FileTab.TabPages.Remove(FileTab.SelectedTab);
 				// Setting the index also raises SelectedIndexChanged, which runs TabSwitch.
-				// Closing the first tab gives -1 here.
+				// Closing the first tab selects the tab that is now first.
 				this.FileTab.SelectedIndex = i;
 				if(FileTab.SelectedIndex < 0)
 				{
