@@ -300,7 +300,7 @@ namespace Gecho
 			// 
 			resources.ApplyResources(this.deleteToolStripMenuItem2, "deleteToolStripMenuItem2");
 			this.deleteToolStripMenuItem2.Name = "deleteToolStripMenuItem2";
-			this.deleteToolStripMenuItem2.Click += new System.EventHandler(this.clear);
+			this.deleteToolStripMenuItem2.Click += new System.EventHandler(this.deletecss);
 			// 
 			// OFileDlg
 			// 
@@ -668,6 +668,7 @@ namespace Gecho
 			this.cssed.ContextMenuStrip = this.CSSMenu;
 			resources.ApplyResources(this.cssed, "cssed");
 			this.cssed.Name = "cssed";
+			this.cssed.TextChanged += new System.EventHandler(this.ToCSS);
 			// 
 			// SplitContainer
 			// 

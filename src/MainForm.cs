@@ -208,7 +208,7 @@ namespace Gecho
         void OpenStyle(object sender, EventArgs e)
         {
         	// The "/select," argument makes Explorer open the folder with style.css highlighted.
-        	Process.Start("explorer.exe", Path.Combine("/select,", Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "style.css")));
+        	Process.Start("explorer.exe", "/select," + Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "style.css"));
 		}
         
         void GoToPelriza(object sender, EventArgs e)
@@ -236,6 +236,11 @@ namespace Gecho
         void pastecss(object sender, EventArgs e)
         {
         	this.cssed.SelectedText = Clipboard.GetText();
+        }
+        
+        void deletecss(object sender, EventArgs e)
+        {
+        	cssed.SelectedText = "";
         }
         
         void Licence(object sender, EventArgs e)

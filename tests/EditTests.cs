@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,6 +23,33 @@ namespace Gecho.Tests
 			TextEd.Select(3, 4);
 			Click("deleteToolStripMenuItem");
 			Assert.Equal("<p>two</p>", TextEd.Text);
+		}
+		
+		[Fact]
+		public void CssMenuActsOnTheCssSelectionOnly()
+		{
+			TextEd.Text = "<p>page</p>";
+			TextEd.SelectAll();
+			cssed.Text = "p {color: red;}";
+			cssed.Select(3, 6);
+			Click("copyToolStripMenuItem2");
+			Assert.Equal("color:", Clipboard.GetText());
+			Click("cutToolStripMenuItem2");
+			Assert.Equal("p { red;}", cssed.Text);
+			cssed.Select(4, 3);
+			Click("pasteToolStripMenuItem2");
+			Assert.Equal("p { color:;}", cssed.Text);
+			cssed.Select(4, 6);
+			Click("deleteToolStripMenuItem2");
+			Assert.Equal("p { ;}", cssed.Text);
+			Assert.Equal("<p>page</p>", TextEd.Text);
+		}
+		
+		[Fact]
+		public void TypingInTheCssPaneKeepsStyleCssCurrent()
+		{
+			cssed.Text = "body {margin: 0;}";
+			Assert.Equal("body {margin: 0;}", File.ReadAllText(Path.Combine(folder, "style.css")));
 		}
 	}
 }
