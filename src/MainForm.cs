@@ -262,12 +262,12 @@ namespace Gecho
         	try
         	{
         		// A theme file holds the page markup, then '|', then the stylesheet. A file with
-        		// no '|' has no second part. Only IOException is caught.
+        		// no '|' has no stylesheet part and leaves the CSS pane as it is.
         		string file = (File.ReadAllText(@""+ThemeOpenDlg.FileName+""));
 				string[] files = file.Split('|');
 			
 				this.TextEd.Text = (files[0]);
-				this.cssed.Text = (files[1]);
+				if (files.Length > 1) this.cssed.Text = (files[1]);
 				// Writing both parts into the application data folder lets the page's style.css
 				// link resolve the same way it does in Preview.
 				File.WriteAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),"style.css"), this.cssed.Text);

@@ -52,6 +52,10 @@ namespace Gecho.Tests
 			Assert.Equal("<p>themed</p>", File.ReadAllText(Path.Combine(folder, "temp.htm")));
 			Assert.Equal("p {color: white;}", File.ReadAllText(Path.Combine(folder, "style.css")));
 			Assert.Equal("dark.gtf", FileTab.SelectedTab.Text);
+			File.WriteAllText(file, "<p>page only</p>");
+			Choose("ThemeOpenDlg", file);
+			Assert.Equal("<p>page only</p>", TextEd.Text);
+			Assert.Equal("p {color: white;}", cssed.Text);
 		}
 	}
 }
