@@ -158,7 +158,7 @@ namespace Gecho
         	// This is the page editor's TextChanged handler. Storing the text under the selected
         	// tab's row is what lets TabSwitch restore it later.
         	String tmpPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),"temp.htm");
-							File.WriteAllText(tmpPath, cssed.Text);
+							File.WriteAllText(tmpPath, this.TextEd.Text);
 							tabs[FileTab.SelectedIndex, 0] = this.TextEd.Text;
         }
         
