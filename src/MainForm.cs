@@ -54,7 +54,7 @@ namespace Gecho
         		FileTab.SelectedTab.Text = fi.Name;
         		FileTab.SelectedTab.Name = fi.Name;
         	}
-        	catch (IOException) {}
+        	catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException) { MessageBox.Show(ex.Message); }
         }
         
         /** Create a new Instance of Editor */
@@ -99,10 +99,14 @@ namespace Gecho
         void SFileDlgFileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
         	string filepath = SFileDlg.FileName;
-			File.WriteAllText(@""+filepath+"", this.TextEd.Text);
-			FileInfo fi = new FileInfo(filepath);
-			FileTab.SelectedTab.Text = fi.Name;
-			FileTab.SelectedTab.Name = fi.Name;
+        	try
+        	{
+				File.WriteAllText(@""+filepath+"", this.TextEd.Text);
+				FileInfo fi = new FileInfo(filepath);
+				FileTab.SelectedTab.Text = fi.Name;
+				FileTab.SelectedTab.Name = fi.Name;
+        	}
+        	catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException) { MessageBox.Show(ex.Message); }
 		}
         
 		void font(object sender, EventArgs e)
@@ -197,12 +201,16 @@ namespace Gecho
         	{
 				this.cssed.Text = File.ReadAllText(@""+filepath+"");
         	}
-        	catch (IOException) {}
+        	catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException) { MessageBox.Show(ex.Message); }
         }
         void CSSSaveOK(object sender, System.ComponentModel.CancelEventArgs e)
         {
         	string filepath = CSSSaveDlg.FileName;
-			File.WriteAllText(@""+filepath+"", this.cssed.Text);
+        	try
+        	{
+				File.WriteAllText(@""+filepath+"", this.cssed.Text);
+        	}
+        	catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException) { MessageBox.Show(ex.Message); }
         }
         
         void OpenStyle(object sender, EventArgs e)
@@ -276,7 +284,7 @@ namespace Gecho
 				FileTab.SelectedTab.Text = fi.Name;
 				FileTab.SelectedTab.Name = fi.Name;
         	}
-        	catch (IOException) {}
+        	catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException) { MessageBox.Show(ex.Message); }
         }
         
         void OpenTheme(object sender, EventArgs e)
