@@ -36,7 +36,7 @@ namespace Gecho
         /** Open File into current Tab */
         void Open(object sender, EventArgs e)
         {
-             DialogResult sd = OFileDlg.ShowDialog();
+             OFileDlg.ShowDialog();
         }
         
         /// <summary>
@@ -48,8 +48,8 @@ namespace Gecho
         	string filepath = OFileDlg.FileName;
         	try
         	{
-        		tabs[FileTab.SelectedIndex, 0] = File.ReadAllText(@""+filepath+"");
-        		this.TextEd.Text = File.ReadAllText(@""+filepath+"");
+        		tabs[FileTab.SelectedIndex, 0] = File.ReadAllText(filepath);
+        		this.TextEd.Text = File.ReadAllText(filepath);
         		FileInfo fi = new FileInfo(filepath);
         		FileTab.SelectedTab.Text = fi.Name;
         		FileTab.SelectedTab.Name = fi.Name;
@@ -64,8 +64,7 @@ namespace Gecho
         	if(FileTab.TabCount < 21)
         	{
         		this.cssed.Text = "body {background-color: white;}\n.inline {display: inline-block;}\n";
-        		string tabname = "Untitled.gtf".ToString();
-        		TabPage page = new TabPage(tabname);
+        		TabPage page = new TabPage("Untitled.gtf");
 				FileTab.TabPages.Add(page);
 				FileTab.SelectedTab = page;
 				FileTab.SelectedTab.Name = "Untitled";
@@ -80,7 +79,7 @@ namespace Gecho
         /** Saves File into Filepath */
         void Save(object sender, EventArgs e)
         {
-			DialogResult sd = SFileDlg.ShowDialog();	
+			SFileDlg.ShowDialog();
         }
         
         void Quit(object sender, EventArgs e)
@@ -101,7 +100,7 @@ namespace Gecho
         	string filepath = SFileDlg.FileName;
         	try
         	{
-				File.WriteAllText(@""+filepath+"", this.TextEd.Text);
+				File.WriteAllText(filepath, this.TextEd.Text);
 				FileInfo fi = new FileInfo(filepath);
 				FileTab.SelectedTab.Text = fi.Name;
 				FileTab.SelectedTab.Name = fi.Name;
@@ -111,7 +110,7 @@ namespace Gecho
         
 		void font(object sender, EventArgs e)
         {
-        	DialogResult sd = FontDlg.ShowDialog();
+        	FontDlg.ShowDialog();
         }
         void FontDlgApply(object sender, EventArgs e)
         {
@@ -187,19 +186,19 @@ namespace Gecho
         
         void OpenCSS(object sender, EventArgs e)
         {
-        	DialogResult sd = CSSOpenDlg.ShowDialog();
+        	CSSOpenDlg.ShowDialog();
         }
         
         void SaveCSS(object sender, EventArgs e)
         {
-        	DialogResult sd = CSSSaveDlg.ShowDialog();
+        	CSSSaveDlg.ShowDialog();
         }
         void CSSOpenOK(object sender, System.ComponentModel.CancelEventArgs e)
         {
         	string filepath = CSSOpenDlg.FileName;
         	try
         	{
-				this.cssed.Text = File.ReadAllText(@""+filepath+"");
+				this.cssed.Text = File.ReadAllText(filepath);
         	}
         	catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException) { MessageBox.Show(ex.Message); }
         }
@@ -208,7 +207,7 @@ namespace Gecho
         	string filepath = CSSSaveDlg.FileName;
         	try
         	{
-				File.WriteAllText(@""+filepath+"", this.cssed.Text);
+				File.WriteAllText(filepath, this.cssed.Text);
         	}
         	catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException) { MessageBox.Show(ex.Message); }
         }
@@ -271,11 +270,11 @@ namespace Gecho
         	{
         		// A theme file holds the page markup, then '|', then the stylesheet. A file with
         		// no '|' has no stylesheet part and leaves the CSS pane as it is.
-        		string file = (File.ReadAllText(@""+ThemeOpenDlg.FileName+""));
+        		string file = File.ReadAllText(ThemeOpenDlg.FileName);
 				string[] files = file.Split('|');
 			
-				this.TextEd.Text = (files[0]);
-				if (files.Length > 1) this.cssed.Text = (files[1]);
+				this.TextEd.Text = files[0];
+				if (files.Length > 1) this.cssed.Text = files[1];
 				// Writing both parts into the application data folder lets the page's style.css
 				// link resolve the same way it does in Preview.
 				File.WriteAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),"style.css"), this.cssed.Text);
@@ -289,7 +288,7 @@ namespace Gecho
         
         void OpenTheme(object sender, EventArgs e)
         {
-        	DialogResult sd = ThemeOpenDlg.ShowDialog();
+        	ThemeOpenDlg.ShowDialog();
         }
         
         void TabSwitch(object sender, EventArgs e)
