@@ -171,9 +171,7 @@ namespace Gecho
         	// the last one.
         	String tmpPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),"temp.htm");
 					File.WriteAllText(tmpPath, this.TextEd.Text);
-					string appname = "IEXPLORE.EXE";
-					string filepath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),"temp.htm");
-					Process.Start(appname, filepath);
+					Process.Start("IEXPLORE.EXE", tmpPath);
         }
         
         void ToCSS(object sender, EventArgs e)
