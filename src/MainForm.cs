@@ -176,8 +176,8 @@ namespace Gecho
         
         void ToCSS(object sender, EventArgs e)
         {
-        	String gtfPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),"style.css");
-        	File.WriteAllText(gtfPath, this.cssed.Text);
+        	String cssPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),"style.css");
+        	File.WriteAllText(cssPath, this.cssed.Text);
         	// The stylesheet is also kept in a fixed style.css, which the default page links.
         	tabs[0, this.FileTab.TabIndex] = this.cssed.Text;
         }
@@ -269,10 +269,10 @@ namespace Gecho
         		// A theme file holds the page markup, then '|', then the stylesheet. A file with
         		// no '|' has no stylesheet part and leaves the CSS pane as it is.
         		string file = File.ReadAllText(ThemeOpenDlg.FileName);
-				string[] files = file.Split('|');
+				string[] parts = file.Split('|');
 			
-				this.TextEd.Text = files[0];
-				if (files.Length > 1) this.cssed.Text = files[1];
+				this.TextEd.Text = parts[0];
+				if (parts.Length > 1) this.cssed.Text = parts[1];
 				// Writing both parts into the application data folder lets the page's style.css
 				// link resolve the same way it does in Preview.
 				File.WriteAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),"style.css"), this.cssed.Text);
